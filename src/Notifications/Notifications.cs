@@ -1,7 +1,6 @@
 using System.IO;
 using System.Net;
 using System.Windows;
-using MahApps.Metro.Controls.Dialogs;
 using Newtonsoft.Json;
 
 namespace hu.ixbelia.notifications
