@@ -24,6 +24,7 @@ namespace hu.ixbelia.notifications
                 Port = int.Parse(proxyPort.Text),
                 Username = proxyUser.Text,
                 Password = proxyPass.Text,
+                SaveConfig = true,
                 BypassProxyOnLocal = proxyUseOnLocal.IsChecked.Value
             };
             File.WriteAllText(Globals.ProxyFile, JsonConvert.SerializeObject(config));
