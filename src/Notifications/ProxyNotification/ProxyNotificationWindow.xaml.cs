@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows;
 using MahApps.Metro.Controls;
@@ -18,6 +19,11 @@ namespace hu.ixbelia.notifications
 
         private void saveBtn_Click(object sender, RoutedEventArgs e)
         {
+            if (!ValidProxy())
+            {
+                closeBtn_Click(sender, e);
+                return;
+            }
             ProxyConfig config = new ProxyConfig
             {
                 Address = proxyIP.Text,
@@ -33,8 +39,16 @@ namespace hu.ixbelia.notifications
 
         private void closeBtn_Click(object sender, RoutedEventArgs e)
         {
-            DialogResult = true;
+            DialogResult = ValidProxy();
             Close();
+        }
+
+        /// <summary>
+        /// A megadott címből és portból építhető-e WebProxy (a WebProxy a "http://cím:port" Uri-t építi)
+        /// </summary>
+        private bool ValidProxy()
+        {
+            return int.TryParse(proxyPort.Text, out int port) && Uri.TryCreate("http://" + proxyIP.Text + ":" + port, UriKind.Absolute, out Uri uri);
         }
     }
 }
