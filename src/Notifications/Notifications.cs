@@ -32,7 +32,7 @@ namespace hu.ixbelia.notifications
                         ret = new WebProxy(w.proxyIP.Text, int.Parse(w.proxyPort.Text));
                         ret.Credentials = new NetworkCredential(w.proxyUser.Text, w.proxyPass.Text);
                         ret.UseDefaultCredentials = false;
-                        ret.BypassProxyOnLocal = w.proxyUseOnLocal.IsChecked.Value;
+                        ret.BypassProxyOnLocal = w.proxyBypassOnLocal.IsChecked.Value;
                         return ret;
                     }
                     else
@@ -49,7 +49,7 @@ namespace hu.ixbelia.notifications
                     ret = new WebProxy(w.proxyIP.Text, int.Parse(w.proxyPort.Text));
                     ret.Credentials = new NetworkCredential(w.proxyUser.Text, w.proxyPass.Text);
                     ret.UseDefaultCredentials = false;
-                    ret.BypassProxyOnLocal = w.proxyUseOnLocal.IsChecked.Value;
+                    ret.BypassProxyOnLocal = w.proxyBypassOnLocal.IsChecked.Value;
                     return ret;
                 }
                 else

@@ -31,7 +31,7 @@ namespace hu.ixbelia.notifications
                 Username = proxyUser.Text,
                 Password = proxyPass.Text,
                 SaveConfig = true,
-                BypassProxyOnLocal = proxyUseOnLocal.IsChecked.Value
+                BypassProxyOnLocal = proxyBypassOnLocal.IsChecked.Value
             };
             File.WriteAllText(Globals.ProxyFile, JsonConvert.SerializeObject(config));
             closeBtn_Click(sender, e);
