@@ -48,7 +48,7 @@ namespace hu.ixbelia.notifications
         /// </summary>
         private bool ValidProxy()
         {
-            return int.TryParse(proxyPort.Text, out int port) && Uri.TryCreate("http://" + proxyIP.Text + ":" + port, UriKind.Absolute, out Uri uri);
+            return int.TryParse(proxyPort.Text, out int port) && Uri.TryCreate("http://" + proxyIP.Text + ":" + port, UriKind.Absolute, out _);
         }
     }
 }
